@@ -1,8 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Core.genexus.common;
-using GeneXus.Resources;
-using GeneXus.Procedure;
-using GeneXus.XML;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;

@@ -11,11 +11,10 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Security;
 using GeneXus.Application;
-using GeneXus.Options;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System.Web;
 using System.Web.UI;
-using GeneXus.Procedure;
 
 namespace GeneXus.Programs {
    public partial class empresa : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState

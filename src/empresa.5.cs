@@ -9,21 +9,12 @@
  * confirmation, setting focus and running the standalone steps in a fixed order.
  */
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Mime;
-using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security;
