@@ -229,5 +229,269 @@ namespace GeneXus.Programs
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
       }
 
+      protected void OnDeleteControls0627( )
+      {
+         standaloneModal( ) ;
+         if ( AnyError == 0 )
+         {
+            /* Using cursor T000613 */
+            pr_default.execute(11, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(11) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Usuario"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(11);
+            /* Using cursor T000614 */
+            pr_default.execute(12, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(12) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"FirmaFE"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(12);
+            /* Using cursor T000615 */
+            pr_default.execute(13, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(13) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"CFERec"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(13);
+            /* Using cursor T000616 */
+            pr_default.execute(14, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(14) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"EmpresaTipoCFE"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(14);
+            /* Using cursor T000617 */
+            pr_default.execute(15, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(15) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ArchivoXML"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(15);
+            /* Using cursor T000618 */
+            pr_default.execute(16, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(16) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Comprobante"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(16);
+            /* Using cursor T000619 */
+            pr_default.execute(17, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(17) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"EmpresaParametro"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(17);
+            /* Using cursor T000620 */
+            pr_default.execute(18, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(18) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Instalacion"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(18);
+            /* Using cursor T000621 */
+            pr_default.execute(19, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(19) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"FERechazoEE"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(19);
+            /* Using cursor T000622 */
+            pr_default.execute(20, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(20) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"FERechazo"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(20);
+            /* Using cursor T000623 */
+            pr_default.execute(21, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(21) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"REF"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(21);
+            /* Using cursor T000624 */
+            pr_default.execute(22, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(22) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"MP"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(22);
+            /* Using cursor T000625 */
+            pr_default.execute(23, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(23) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"DRG"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(23);
+            /* Using cursor T000626 */
+            pr_default.execute(24, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(24) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"SUB"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(24);
+            /* Using cursor T000627 */
+            pr_default.execute(25, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(25) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"DET"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(25);
+            /* Using cursor T000628 */
+            pr_default.execute(26, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(26) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"TOTRetencPerceps"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(26);
+            /* Using cursor T000629 */
+            pr_default.execute(27, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(27) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"FEEMITelefono"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(27);
+            /* Using cursor T000630 */
+            pr_default.execute(28, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(28) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"RechazosDGIEE"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(28);
+            /* Using cursor T000631 */
+            pr_default.execute(29, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(29) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Certificado"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(29);
+            /* Using cursor T000632 */
+            pr_default.execute(30, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(30) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Mensaje"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(30);
+            /* Using cursor T000633 */
+            pr_default.execute(31, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(31) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Sucursal"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(31);
+            /* Using cursor T000634 */
+            pr_default.execute(32, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(32) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Motivo"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(32);
+            /* Using cursor T000635 */
+            pr_default.execute(33, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(33) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"MailMensaje"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(33);
+            /* Using cursor T000636 */
+            pr_default.execute(34, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(34) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ArchivoImportadoEE"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(34);
+            /* Using cursor T000637 */
+            pr_default.execute(35, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(35) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ArchivoRUTEmisorMail"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(35);
+            /* Using cursor T000638 */
+            pr_default.execute(36, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(36) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"FacturasImportadas"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(36);
+            /* Using cursor T000639 */
+            pr_default.execute(37, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(37) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"SobreEE"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(37);
+            /* Using cursor T000640 */
+            pr_default.execute(38, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(38) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ResumenPendiente"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(38);
+            /* Using cursor T000641 */
+            pr_default.execute(39, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(39) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Sobre"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(39);
+            /* Using cursor T000642 */
+            pr_default.execute(40, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(40) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ArchivoCAE"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(40);
+            /* Using cursor T000643 */
+            pr_default.execute(41, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(41) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"CAE"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(41);
+            /* Using cursor T000644 */
+            pr_default.execute(42, new Object[] {A1EmpresaId});
+            if ( (pr_default.getStatus(42) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Rep"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(42);
+         }
+      }
+
    }
 }

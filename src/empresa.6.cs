@@ -599,11 +599,11 @@ namespace GeneXus.Programs
 					}
 				}
 			);
-			A383EmpresaEmiteFacturasExpo = true;
-			A379EmpresaEmiteResguardo = true;
-			A380EmpresaEmiteRemitos = true;
-			A381EmpresaEmiteTickets = true;
-			A382EmpresaEmiteFacturas = true;
+			i383EmpresaEmiteFacturasExpo = true;
+			i379EmpresaEmiteResguardo = true;
+			i380EmpresaEmiteRemitos = true;
+			i381EmpresaEmiteTickets = true;
+			i382EmpresaEmiteFacturas = true;
 			AV10Pgmname = "Empresa";
 		}
 

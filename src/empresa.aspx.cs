@@ -1,4 +1,5 @@
 using GeneXus;
+using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -122,6 +123,92 @@ namespace GeneXus.Programs
 		public override string GetSelfLink( )
 		{
 			return formatLink("empresa.aspx");
+		}
+
+		public empresa( )
+		{
+			context = new GxContext(  );
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Empresa");
+		}
+
+		public override void webExecute( )
+		{
+			createObjects();
+			initialize_properties( ) ;
+			gxfirstwebparm = GetNextPar( );
+			gxfirstwebparm_bkp = gxfirstwebparm;
+			if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxDynList") == 0 )
+			{
+				setAjaxCallMode();
+				gxfirstwebparm = GetNextPar( );
+				A1EmpresaId = (long)(NumberUtil.Val( GetNextPar( ), "."));
+				if ( StringUtil.StrCmp(gxfirstwebparm, "EMPRESACERTEMPTHUMBPRINT") == 0 )
+				{
+					GXDLAEMPRESACERTEMPTHUMBPRINT0627( A1EmpresaId) ;
+				}
+				else if ( StringUtil.StrCmp(gxfirstwebparm, "EMPRESACERTDGITHUMBPRINT") == 0 )
+				{
+					GXDLAEMPRESACERTDGITHUMBPRINT0627( A1EmpresaId) ;
+				}
+				cleanup();
+				return  ;
+			}
+			else if ( ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxValid") == 0 ) && ( StringUtil.StrCmp(GetNextPar( ), "EMPRESAID") == 0 ) )
+			{
+				setAjaxCallMode();
+				Gx_mode = cgiGet( "vMODE");
+				dynEmpresaCertEmpThumbPrint.CurrentValue = cgiGet( dynEmpresaCertEmpThumbPrint_Internalname);
+				dynEmpresaCertDGIThumbPrint.CurrentValue = cgiGet( dynEmpresaCertDGIThumbPrint_Internalname);
+				cmbEmpresaCausalEspecial.CurrentValue = cgiGet( cmbEmpresaCausalEspecial_Internalname);
+				Valid_Empresaid( (long)(NumberUtil.Val( cgiGet( "vEMPRESAID"), ".")), (long)(NumberUtil.Val( cgiGet( edtEmpresaId_Internalname), ".")), (long)(NumberUtil.Val( cgiGet( edtEmpresaRUC_Internalname), ".")), cgiGet( edtEmpresaRazonSocial_Internalname), cgiGet( edtEmpresaNomComercial_Internalname), cgiGet( edtEmpresaGiro_Internalname), cgiGet( edtEmpresaCorreo_Internalname), cgiGet( edtEmpresaDomicilio_Internalname), cgiGet( edtEmpresaCiudad_Internalname), cgiGet( edtEmpresaDepartamento_Internalname),
+				                 context.localUtil.CToD( cgiGet( edtEmpresaComienzoFacturacion_Internalname), 2), dynEmpresaCertEmpThumbPrint, dynEmpresaCertDGIThumbPrint, cgiGet( "EMPRESACERTSUBJECTNAME"), cgiGet( edtEmpresaCorreoSMTP_Internalname), (int)(NumberUtil.Val( cgiGet( edtEmpresaCorreoPort_Internalname), ".")), cgiGet( edtEmpresaCorreoPop3Host_Internalname), (int)(NumberUtil.Val( cgiGet( edtEmpresaCorreoPop3Port_Internalname), ".")),
+				                 (short)(StringUtil.StrCmp(cgiGet( chkEmpresaCorreoSecure_Internalname), "1")==0 ? 1 : 0), (short)(StringUtil.StrCmp(cgiGet( chkEmpresaCorreoAutenticacion_Internalname), "1")==0 ? 1 : 0), cgiGet( edtEmpresaCorreoUsuario_Internalname), cgiGet( edtEmpresaCorreoPassword_Internalname), (short)(NumberUtil.Val( cgiGet( edtEmpresaCdgDgiSucPrincipal_Internalname), ".")), (short)(StringUtil.StrCmp(cgiGet( chkEmpresaEnviarResumenParcial_Internalname), "1")==0 ? 1 : 0), cgiGet( edtEmpresaInstalacionID_Internalname), (long)(NumberUtil.Val( cgiGet( edtEmpresaInstalacionSobreIdIni_Internalname), ".")),
+				                 StringUtil.StrToBool( cgiGet( chkEmpresaEmiteFacturas_Internalname)), cgiGet( edtEmpresaEmiteFacturasRes_Internalname), StringUtil.StrToBool( cgiGet( chkEmpresaEmiteTickets_Internalname)), cgiGet( edtEmpresaEmiteTicketsRes_Internalname), StringUtil.StrToBool( cgiGet( chkEmpresaEmiteRemitos_Internalname)), cgiGet( edtEmpresaEmiteRemitosRes_Internalname), StringUtil.StrToBool( cgiGet( chkEmpresaEmiteResguardo_Internalname)), cgiGet( edtEmpresaEmiteResgRes_Internalname),
+				                 StringUtil.StrToBool( cgiGet( chkEmpresaEmiteFacturasExpo_Internalname)), cgiGet( edtEmpresaEmiteFacExpRes_Internalname), StringUtil.StrToBool( cgiGet( chkEmpresaEmiteRemitosExpo_Internalname)), cgiGet( edtEmpresaEmiteRemitosExpRes_Internalname), StringUtil.StrToBool( cgiGet( chkEmpresaEmiteEBoleta_Internalname)), cgiGet( edtEmpresaEmiteEBoletaRes_Internalname), StringUtil.StrToBool( cgiGet( chkEmpresaEmiteCuentaAjena_Internalname)), cgiGet( edtEmpresaEmiteCuentaAjenaRes_Internalname),
+				                 cgiGet( "gxBlobEMPRESALOGO"), cgiGet( "EMPRESALOGO_GXI"), (long)(NumberUtil.Val( cgiGet( edtEmpresaNumeradorFacturasIntern_Internalname), ".")), (long)(NumberUtil.Val( cgiGet( edtEmpresaNumeradorFacturasExtern_Internalname), ".")), ((StringUtil.StrCmp(cgiGet( chkActivo_Internalname), "S")==0) ? "S" : "N"), cmbEmpresaCausalEspecial) ;
+				cleanup();
+				return  ;
+			}
+			if ( ! entryPointCalled )
+			{
+				Gx_mode = (String.IsNullOrEmpty(StringUtil.RTrim( gxfirstwebparm)) ? "INS" : gxfirstwebparm);
+				if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )
+				{
+					AV7empresaID = (long)(NumberUtil.Val( GetNextPar( ), "."));
+				}
+			}
+			MasterPageObj = new masterpage();
+			MasterPageObj.setDataArea(this, context);
+			MasterPageObj.webExecute();
+			cleanup();
+		}
+
+		protected void createObjects( )
+		{
+			chkActivo = new GXCheckbox();
+			chkActivo.CheckedValue = "S";
+			dynEmpresaCertEmpThumbPrint = new GXCombobox();
+			dynEmpresaCertDGIThumbPrint = new GXCombobox();
+			chkEmpresaCorreoSecure = new GXCheckbox();
+			chkEmpresaCorreoSecure.CheckedValue = "1";
+			chkEmpresaCorreoAutenticacion = new GXCheckbox();
+			chkEmpresaCorreoAutenticacion.CheckedValue = "1";
+			cmbEmpresaCausalEspecial = new GXCombobox();
+			cmbEmpresaCausalEspecial.addItem("0", "(Ninguna)", 0);
+			cmbEmpresaCausalEspecial.addItem("1", "Causal 1", 0);
+			cmbEmpresaCausalEspecial.addItem("2", "Causal 2", 0);
+			chkEmpresaEnviarResumenParcial = new GXCheckbox();
+			chkEmpresaEnviarResumenParcial.CheckedValue = "1";
+			chkEmpresaEmiteTickets = new GXCheckbox();
+			chkEmpresaEmiteFacturas = new GXCheckbox();
+			chkEmpresaEmiteFacturasExpo = new GXCheckbox();
+			chkEmpresaEmiteRemitos = new GXCheckbox();
+			chkEmpresaEmiteRemitosExpo = new GXCheckbox();
+			chkEmpresaEmiteResguardo = new GXCheckbox();
+			chkEmpresaEmiteEBoleta = new GXCheckbox();
+			chkEmpresaEmiteCuentaAjena = new GXCheckbox();
 		}
 
 		protected void InitializeNonKey0627( )

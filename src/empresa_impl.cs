@@ -125,6 +125,315 @@ namespace GeneXus.Programs
 			OnLoadActions0627( ) ;
 		}
 
+		protected void standaloneStartup( )
+		{
+			standaloneStartupServer( ) ;
+			enableDisable( ) ;
+		}
+
+		/// <summary>
+		/// Runs the event the form was posted with: ENTER confirms in the page's mode, DELETE
+		/// deletes the company shown, CANCEL goes back to the page as it was opened.
+		/// </summary>
+		protected void Process( )
+		{
+			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+			{
+				sEvt = cgiGet( "_EventName");
+				if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+				{
+					context.wbHandled = 1;
+					btn_enter( ) ;
+				}
+				else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+				{
+					context.wbHandled = 1;
+					btn_delete( ) ;
+				}
+				else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+				{
+					context.wbHandled = 1;
+					btn_cancel( ) ;
+				}
+			}
+		}
+
+		protected void btn_enter( )
+		{
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+			{
+				Insert0627( ) ;
+				if ( AnyError == 0 )
+				{
+					InitAll0627( ) ;
+				}
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			{
+				Update0627( ) ;
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+			{
+				delete( ) ;
+				AfterDelete0627( ) ;
+			}
+			dynload_actions( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void btn_delete( )
+		{
+			delete( ) ;
+			AfterDelete0627( ) ;
+			dynload_actions( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void btn_cancel( )
+		{
+			context.wjLoc = formatLink("empresa.aspx") + "?" + UrlEncode(StringUtil.RTrim( Gx_mode)) + "," + UrlEncode(StringUtil.LTrim( StringUtil.Str( (decimal)(AV7empresaID), 18, 0)));
+		}
+
+		/// <summary>
+		/// After a delete the page shows the next company, or a new one: the key the page was
+		/// opened with follows it.
+		/// </summary>
+		protected void AfterDelete0627( )
+		{
+			if ( AnyError == 0 )
+			{
+				AV7empresaID = A1EmpresaId;
+				edtEmpresaId_Enabled = ((0==AV7empresaID) ? 1 : 0);
+			}
+		}
+
+		protected void E11062( )
+		{
+			/* Start Routine */
+			new isauthorized(context ).execute(  AV8context,  AV10Pgmname, out  AV9IsAuthorized) ;
+			if ( ! AV9IsAuthorized )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_notauthorized", new   object[]  {AV10Pgmname}), 1, "");
+				AnyError = 1;
+			}
+		}
+
+		protected void standaloneNotModal( )
+		{
+			Gx_BScreen = 0;
+			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_BScreen", StringUtil.Str( (decimal)(Gx_BScreen), 1, 0));
+			AV10Pgmname = "Empresa";
+			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV10Pgmname", AV10Pgmname);
+			if ( ! (0==AV7empresaID) )
+			{
+				A1EmpresaId = AV7empresaID;
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+				edtEmpresaId_Enabled = 0;
+			}
+			else
+			{
+				edtEmpresaId_Enabled = 1;
+			}
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtEmpresaId_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtEmpresaId_Enabled), 5, 0)));
+			dynload_actions( ) ;
+		}
+
+		protected void standaloneModal( )
+		{
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+			{
+				bttBtn_delete_Enabled = 0;
+			}
+			else
+			{
+				bttBtn_delete_Enabled = 1;
+			}
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(bttBtn_delete_Enabled), 5, 0)));
+			if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
+			{
+				bttBtn_enter_Enabled = 0;
+			}
+			else
+			{
+				bttBtn_enter_Enabled = 1;
+			}
+			context.httpAjaxContext.ajax_rsp_assign_prop("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(bttBtn_enter_Enabled), 5, 0)));
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( Gx_BScreen == 0 ) )
+			{
+				StandaloneModalInsert( ) ;
+			}
+			if ( ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) )
+			{
+				DisableAttributes0627( ) ;
+			}
+			if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
+			{
+				disable_std_buttons_dsp( ) ;
+			}
+		}
+
+		/// <summary>
+		/// Reads the company of A1EmpresaId. Found, a new one turns into a change; not found, a
+		/// change turns into a new one.
+		/// </summary>
+		protected void getEqualNoModal( )
+		{
+			GetKey0627( ) ;
+			if ( ( RcdFound27 == 1 ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+			{
+				Gx_mode = "UPD";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			}
+			else if ( ( RcdFound27 == 0 ) && ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
+			{
+				Gx_mode = "INS";
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+			}
+			getByPrimaryKey( ) ;
+		}
+
+		protected void getByPrimaryKey( )
+		{
+			/* Using cursor T00063 */
+			pr_default.execute(1, new Object[] {A1EmpresaId});
+			if ( (pr_default.getStatus(1) != 101) )
+			{
+				A1EmpresaId = T00063_A1EmpresaId[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+				Load0627( ) ;
+			}
+			else
+			{
+				RcdFound27 = 0;
+				InitializeNonKey0627( ) ;
+			}
+			pr_default.close(1);
+		}
+
+		/// <summary>
+		/// Keeps the values the row had when it was read (GX_JID -11, after Load0627) or is
+		/// about to be written with (GX_JID 0, on insert): CheckOptimisticConcurrency0627
+		/// compares them with the row as it is now.
+		/// </summary>
+		protected void ZM0627( short GX_JID )
+		{
+			if ( ( GX_JID == -11 ) || ( GX_JID == 0 ) )
+			{
+				Z1EmpresaId = A1EmpresaId;
+				Z169EmpresaRUC = A169EmpresaRUC;
+				Z170EmpresaRazonSocial = A170EmpresaRazonSocial;
+				Z172EmpresaNomComercial = A172EmpresaNomComercial;
+				Z173EmpresaGiro = A173EmpresaGiro;
+				Z174EmpresaCorreo = A174EmpresaCorreo;
+				Z175EmpresaDomicilio = A175EmpresaDomicilio;
+				Z176EmpresaCiudad = A176EmpresaCiudad;
+				Z177EmpresaDepartamento = A177EmpresaDepartamento;
+				Z171EmpresaComienzoFacturacion = A171EmpresaComienzoFacturacion;
+				Z353EmpresaCertEmpThumbPrint = A353EmpresaCertEmpThumbPrint;
+				Z352EmpresaCertDGIThumbPrint = A352EmpresaCertDGIThumbPrint;
+				Z178EmpresaCertSubjectName = A178EmpresaCertSubjectName;
+				Z184EmpresaCorreoSMTP = A184EmpresaCorreoSMTP;
+				Z250EmpresaCorreoPort = A250EmpresaCorreoPort;
+				Z342EmpresaCorreoPop3Host = A342EmpresaCorreoPop3Host;
+				Z343EmpresaCorreoPop3Port = A343EmpresaCorreoPop3Port;
+				Z183EmpresaCorreoSecure = A183EmpresaCorreoSecure;
+				Z251EmpresaCorreoAutenticacion = A251EmpresaCorreoAutenticacion;
+				Z181EmpresaCorreoUsuario = A181EmpresaCorreoUsuario;
+				Z182EmpresaCorreoPassword = A182EmpresaCorreoPassword;
+				Z223EmpresaCdgDgiSucPrincipal = A223EmpresaCdgDgiSucPrincipal;
+				Z262EmpresaEnviarResumenParcial = A262EmpresaEnviarResumenParcial;
+				Z323EmpresaInstalacionID = A323EmpresaInstalacionID;
+				Z325EmpresaInstalacionSobreIdIni = A325EmpresaInstalacionSobreIdIni;
+				Z382EmpresaEmiteFacturas = A382EmpresaEmiteFacturas;
+				Z563EmpresaEmiteFacturasRes = A563EmpresaEmiteFacturasRes;
+				Z381EmpresaEmiteTickets = A381EmpresaEmiteTickets;
+				Z564EmpresaEmiteTicketsRes = A564EmpresaEmiteTicketsRes;
+				Z380EmpresaEmiteRemitos = A380EmpresaEmiteRemitos;
+				Z565EmpresaEmiteRemitosRes = A565EmpresaEmiteRemitosRes;
+				Z379EmpresaEmiteResguardo = A379EmpresaEmiteResguardo;
+				Z566EmpresaEmiteResgRes = A566EmpresaEmiteResgRes;
+				Z383EmpresaEmiteFacturasExpo = A383EmpresaEmiteFacturasExpo;
+				Z567EmpresaEmiteFacExpRes = A567EmpresaEmiteFacExpRes;
+				Z408EmpresaEmiteRemitosExpo = A408EmpresaEmiteRemitosExpo;
+				Z570EmpresaEmiteRemitosExpRes = A570EmpresaEmiteRemitosExpRes;
+				Z499EmpresaEmiteEBoleta = A499EmpresaEmiteEBoleta;
+				Z568EmpresaEmiteEBoletaRes = A568EmpresaEmiteEBoletaRes;
+				Z506EmpresaEmiteCuentaAjena = A506EmpresaEmiteCuentaAjena;
+				Z569EmpresaEmiteCuentaAjenaRes = A569EmpresaEmiteCuentaAjenaRes;
+				Z333EmpresaLogo = A333EmpresaLogo;
+				Z40000EmpresaLogo_GXI = A40000EmpresaLogo_GXI;
+				Z385EmpresaNumeradorFacturasIntern = A385EmpresaNumeradorFacturasIntern;
+				Z386EmpresaNumeradorFacturasExtern = A386EmpresaNumeradorFacturasExtern;
+				Z553Activo = A553Activo;
+				Z554EmpresaCausalEspecial = A554EmpresaCausalEspecial;
+				ZV10Pgmname = AV10Pgmname;
+			}
+		}
+
+		protected void move_next( )
+		{
+			RcdFound27 = 0;
+			/* Using cursor T00066 */
+			pr_default.execute(4, new Object[] {A1EmpresaId});
+			if ( (pr_default.getStatus(4) != 101) )
+			{
+				RcdFound27 = 1;
+				A1EmpresaId = T00066_A1EmpresaId[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+			}
+			pr_default.close(4);
+		}
+
+		protected void BeforeValidate0627( )
+		{
+			/* Before Validate Rules */
+		}
+
+		protected void AfterConfirm0627( )
+		{
+			/* After Confirm Rules */
+		}
+
+		protected void BeforeInsert0627( )
+		{
+			/* Before Insert Rules */
+		}
+
+		protected void BeforeUpdate0627( )
+		{
+			/* Before Update Rules */
+		}
+
+		protected void BeforeDelete0627( )
+		{
+			/* Before Delete Rules */
+		}
+
+		/// <summary>
+		/// Ends the level: releases the lock read and commits the request's work, or rolls it
+		/// back when anything failed.
+		/// </summary>
+		protected void EndLevel0627( )
+		{
+			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+			{
+				pr_default.close(6);
+			}
+			if ( AnyError == 0 )
+			{
+				context.CommitDataStores("empresa", pr_default);
+			}
+			else
+			{
+				context.RollbackDataStores("empresa", pr_default);
+			}
+			IsModified = 0;
+		}
+
+		protected void ResetCaption060( )
+		{
+		}
+
 		protected void OnLoadActions0627( )
 		{
 			AV10Pgmname = "Empresa";
