@@ -45,7 +45,7 @@ namespace GeneXus.Programs
             {
                Gx_longc = true;
             }
-            if ( ! Gx_longc && ( ( Z385EmpresaNumeradorFacturasIntern != T00068_A385EmpresaNumeradorFacturasIntern[0] ) || ( Z386EmpresaNumeradorFacturasExtern != T00068_A386EmpresaNumeradorFacturasExtern[0] ) || ( StringUtil.StrCmp(Z553Activo, T00068_A553Activo[0]) != 0 ) || ( Z554EmpresaCausalEspecial != T00068_A554EmpresaCausalEspecial[0] ) ) )
+            if ( Gx_longc || ( ( Z385EmpresaNumeradorFacturasIntern != T00068_A385EmpresaNumeradorFacturasIntern[0] ) || ( Z386EmpresaNumeradorFacturasExtern != T00068_A386EmpresaNumeradorFacturasExtern[0] ) || ( StringUtil.StrCmp(Z553Activo, T00068_A553Activo[0]) != 0 ) || ( Z554EmpresaCausalEspecial != T00068_A554EmpresaCausalEspecial[0] ) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"Empresa"}), "RecordWasChanged", 1, "");
                AnyError = 1;
