@@ -231,7 +231,6 @@ namespace GeneXus.Programs
 
       protected void OnDeleteControls0627( )
       {
-         standaloneModal( ) ;
          if ( AnyError == 0 )
          {
             /* Using cursor T000613 */
