@@ -166,6 +166,7 @@ namespace GeneXus.Programs
 				if ( AnyError == 0 )
 				{
 					InitAll0627( ) ;
+					dynload_actions( ) ;
 				}
 			}
 			else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
@@ -177,7 +178,6 @@ namespace GeneXus.Programs
 				delete( ) ;
 				AfterDelete0627( ) ;
 			}
-			dynload_actions( ) ;
 			standaloneModal( ) ;
 		}
 
@@ -185,7 +185,6 @@ namespace GeneXus.Programs
 		{
 			delete( ) ;
 			AfterDelete0627( ) ;
-			dynload_actions( ) ;
 			standaloneModal( ) ;
 		}
 

@@ -1,5 +1,5 @@
 /*
- * Stand-in for the page's runtime: the decryption of the session cookie (GeneXus.Encryption).
+ * Stand-in for the page's runtime: the decryption of the session cookie.
  * The key is made anew each time the site starts.
  */
 using System;

@@ -1,5 +1,5 @@
 /*
- * Stand-in for the page's runtime: the data store (GeneXus.Data.NTier). The page's cursors are
+ * Stand-in for the page's runtime: the data store. The page's cursors are
  * handed to PostgreSQL through Npgsql, one transaction per request. Statuses: 0 a row, 101 no
  * (more) rows, 103 the row is locked, 1 the key already exists.
  */

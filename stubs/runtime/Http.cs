@@ -1,5 +1,5 @@
 /*
- * Stand-in for the page's runtime: the web page base (GeneXus.Http). A page is an HTTP handler:
+ * Stand-in for the page's runtime: the web page base. A page is an HTTP handler:
  * each request makes a new one, which initializes itself and runs webExecute.
  */
 using System;

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the page's runtime: the string, number and date helpers and the collections that
- * the page calls (GeneXus.Utils). Only the members the page uses are here.
+ * the page calls. Only the members the page uses are here.
  */
 using System;
 using System.Collections;

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the page's runtime: the web controls and the HTML writing helpers that the page
- * calls (GeneXus.WebControls). Every control is written with its internal name as id and name,
+ * calls. Every control is written with its internal name as id and name,
  * so that the form posts it back under that name.
  */
 using System;
