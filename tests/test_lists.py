@@ -1,4 +1,4 @@
-"""Job 8: the two certificate lists answered on their own."""
+"""The two certificate lists answered on their own."""
 import pytest
 
 from conftest import seed, sql

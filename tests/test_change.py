@@ -1,4 +1,4 @@
-"""Job 4 (and 9): changing a company; a row changed or locked by someone else."""
+"""Changing a company; a row changed or locked by someone else."""
 import subprocess
 import time
 

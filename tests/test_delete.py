@@ -1,4 +1,4 @@
-"""Job 5: deleting a company."""
+"""Deleting a company."""
 import pytest
 
 from conftest import row, seed, seed_reference

@@ -1,4 +1,4 @@
-"""Job 2 (and 9): adding a company, with its logo."""
+"""Adding a company, with its logo."""
 import pytest
 
 from conftest import PNG, logo, row, seed

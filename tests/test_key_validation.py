@@ -1,4 +1,4 @@
-"""Job 7: the key validation the page asks for when an id is typed in EMPRESAID."""
+"""The key validation the page asks for when an id is typed in EMPRESAID."""
 import json
 
 from conftest import seed, sql

@@ -1,4 +1,4 @@
-"""Job 6: a company shown read-only, and the delete form."""
+"""A company shown read-only, and the delete form."""
 import pytest
 
 from conftest import seed

@@ -1,4 +1,4 @@
-"""Job 3 (and 9): a company opened to change it, its certificates and logo; Cancel."""
+"""A company opened to change it, its certificates and logo; Cancel."""
 from conftest import PNG, seed, sql
 
 
